@@ -1,7 +1,10 @@
 using UnityEngine;
 
+[KSPAddon(KSPAddon.Startup.Flight, false)]
 public partial class PanelLock : MonoBehaviour
 {
+    private int m_iCountdown;
+
     public PanelLock()
     {
         // Number of frames to wait before calling the panel.

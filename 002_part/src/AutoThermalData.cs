@@ -3,6 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Unity calls Start once, before this object's first Update.
 /// </summary>
+[KSPAddon(KSPAddon.Startup.Flight, false)]
 public class AutoThermalData : MonoBehaviour
 {
     private void Start()
