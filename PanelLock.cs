@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [KSPAddon(KSPAddon.Startup.Flight, false)]
-public partial class PanelLock : MonoBehaviour
+public class PanelLock : MonoBehaviour
 {
     private int m_iCountdown;
 
